@@ -1,183 +1,121 @@
 /*
- * Declares a COM-facing class whose events hold no state of their own. Each event's add and remove
- * accessor casts the instance to _DVPortSDKEvents_Event at run time and passes the delegate to the
- * add_ or remove_ method of the same name. The class has no fields, so how long a subscription
- * lasts and how it is matched on removal depend entirely on whatever implements that interface.
- * The attributes fix the class identifier, name _DVPortSDKEvents as the interface COM clients
- * connect to for its events, and stop a class interface being generated. The three object
- * overrides are hidden from COM and only defer to the base.
+ * The events half of the import of the native coclass VPortSDKClass (the methods stand in
+ * VPortSDKClass.2.cs, which also carries the class attributes). As an import it holds no bodies:
+ * each event and each add_/remove_ method of _DVPortSDKEvents_Event is a declaration that the
+ * runtime binds to the control's connection point for _DVPortSDKEvents. The three object
+ * overrides are hidden from COM.
  */
 using System;
 using System.Runtime.InteropServices;
 namespace VPORTSDKLib
 {
-    /// <summary>
-    /// With ClassInterfaceType.None no class interface is generated, so COM clients reach this
-    /// object only through the interfaces it lists. ComSourceInterfaces makes _DVPortSDKEvents the
-    /// source interface that external sinks connect to.
-    /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
-    [Guid("0D43BB84-EE8F-2349-B55D-F25BDEB0829B")]
-    [ComSourceInterfaces(typeof(_DVPortSDKEvents))]
-    internal class VPortSDKClass : IVPortSDK, VPortSDK
+    public partial class VPortSDKClass : _DVPortSDK, VPortSDK
     {
-        /// <summary>
-        /// ComVisible(false) leaves these three overrides out of what COM sees of the class, while
-        /// managed callers still get ordinary object behaviour through the base calls.
-        /// </summary>
+        // ComVisible(false) leaves these three overrides out of what COM sees of the class.
         [ComVisible(false)]
-        public override string ToString()
-        {
-            return base.ToString();
-        }
+        public override extern string ToString();
 
         [ComVisible(false)]
-        public override bool Equals(object value)
-        {
-            return base.Equals(value);
-        }
+        public override extern bool Equals(object value);
 
         [ComVisible(false)]
-        public override int GetHashCode()
-        {
-            return base.GetHashCode();
-        }
+        public override extern int GetHashCode();
 
-        // From DVPortSDKEvents
+        // From _DVPortSDKEvents
 
-        public event _DVPortSDKEvents_OnConnStatusEventHandler OnConnStatus
-        {
-            // The cast is checked at run time. If the instance does not implement
-            // _DVPortSDKEvents_Event, subscribing throws InvalidCastException and the handler is
-            // never registered.
-            add { ((_DVPortSDKEvents_Event)this).add_OnConnStatus(value); }
-            // Removal goes through the same cast, so it throws in the same case. No local list is
-            // kept that could drift out of step with the interface's own bookkeeping.
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnConnStatus(value); }
-        }
-        /// <summary>
-        /// Every following event repeats this pair. C# requires custom event accessors to come as
-        /// both add and remove, so a new event needs both, each pointing at its own add_ and
-        /// remove_ method.
-        /// </summary>
-        public event _DVPortSDKEvents_OnRecordStatusEventHandler OnRecordStatus
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnRecordStatus(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnRecordStatus(value); }
-        }
-        public event _DVPortSDKEvents_OnRequestFileNameEventHandler OnRequestFileName
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnRequestFileName(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnRequestFileName(value); }
-        }
-        public event _DVPortSDKEvents_OnMDAlertEventHandler OnMDAlert
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnMDAlert(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnMDAlert(value); }
-        }
-        public event _DVPortSDKEvents_OnVideoFrameRateEventHandler OnVideoFrameRate
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnVideoFrameRate(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnVideoFrameRate(value); }
-        }
-        public event _DVPortSDKEvents_OnResolutionChangedEventHandler OnResolutionChanged
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnResolutionChanged(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnResolutionChanged(value); }
-        }
-        public event _DVPortSDKEvents_OnDIOStatusEventHandler OnDIOStatus
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnDIOStatus(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnDIOStatus(value); }
-        }
-        public event _DVPortSDKEvents_OnNewFrameEventHandler OnNewFrame
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnNewFrame(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnNewFrame(value); }
-        }
-        public event _DVPortSDKEvents_OnMouseClickEventHandler OnMouseClick
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnMouseClick(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnMouseClick(value); }
-        }
-        public event _DVPortSDKEvents_OnRMouseClickEventHandler OnRMouseClick
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnRMouseClick(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnRMouseClick(value); }
-        }
-        public event _DVPortSDKEvents_OnDropEventHandler OnDrop
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnDrop(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnDrop(value); }
-        }
-        public event _DVPortSDKEvents_OnMouseUpEventHandler OnMouseUp
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnMouseUp(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnMouseUp(value); }
-        }
-        public event _DVPortSDKEvents_OnMouseMoveEventHandler OnMouseMove
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnMouseMove(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnMouseMove(value); }
-        }
-        public event _DVPortSDKEvents_OnMouseDownEventHandler OnMouseDown
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnMouseDown(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnMouseDown(value); }
-        }
-        public event _DVPortSDKEvents_OnRMouseUpEventHandler OnRMouseUp
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnRMouseUp(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnRMouseUp(value); }
-        }
-        public event _DVPortSDKEvents_OnRMouseDownEventHandler OnRMouseDown
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnRMouseDown(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnRMouseDown(value); }
-        }
-        public event _DVPortSDKEvents_OnRMouseDbClickEventHandler OnRMouseDbClick
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnRMouseDbClick(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnRMouseDbClick(value); }
-        }
-        public event _DVPortSDKEvents_OnMouseDbClickEventHandler OnMouseDbClick
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnMouseDbClick(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnMouseDbClick(value); }
-        }
-        /// <summary>
-        /// This event has no On prefix, and its accessors call add_FramePerSec and
-        /// remove_FramePerSec. These names must match the interface members exactly, or the code
-        /// will not compile.
-        /// </summary>
-        public event _DVPortSDKEvents_FramePerSecEventHandler FramePerSec
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_FramePerSec(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_FramePerSec(value); }
-        }
-        public event _DVPortSDKEvents_OnNotifySnapshotDataEventHandler OnNotifySnapshotData
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnNotifySnapshotData(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnNotifySnapshotData(value); }
-        }
-        public event _DVPortSDKEvents_OnUserStreamSelChangedEventHandler OnUserStreamSelChanged
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnUserStreamSelChanged(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnUserStreamSelChanged(value); }
-        }
-        public event _DVPortSDKEvents_OnIVAEventEventHandler OnIVAEvent
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnIVAEvent(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnIVAEvent(value); }
-        }
-        /// <summary>
-        /// The accessors run on the caller's thread and take no lock here. Any serialization of
-        /// subscribe and unsubscribe is left to the implementation behind the cast.
-        /// </summary>
-        public event _DVPortSDKEvents_OnGeneralEventEventHandler OnGeneralEvent
-        {
-            add { ((_DVPortSDKEvents_Event)this).add_OnGeneralEvent(value); }
-            remove { ((_DVPortSDKEvents_Event)this).remove_OnGeneralEvent(value); }
-        }
+        public virtual extern event _DVPortSDKEvents_OnConnStatusEventHandler OnConnStatus;
+        public virtual extern event _DVPortSDKEvents_OnRecordStatusEventHandler OnRecordStatus;
+        public virtual extern event _DVPortSDKEvents_OnRequestFileNameEventHandler OnRequestFileName;
+        public virtual extern event _DVPortSDKEvents_OnMDAlertEventHandler OnMDAlert;
+        public virtual extern event _DVPortSDKEvents_OnVideoFrameRateEventHandler OnVideoFrameRate;
+        public virtual extern event _DVPortSDKEvents_OnResolutionChangedEventHandler OnResolutionChanged;
+        public virtual extern event _DVPortSDKEvents_OnDIOStatusEventHandler OnDIOStatus;
+        public virtual extern event _DVPortSDKEvents_OnNewFrameEventHandler OnNewFrame;
+        public virtual extern event _DVPortSDKEvents_OnMouseClickEventHandler OnMouseClick;
+        public virtual extern event _DVPortSDKEvents_OnRMouseClickEventHandler OnRMouseClick;
+        public virtual extern event _DVPortSDKEvents_OnDropEventHandler OnDrop;
+        public virtual extern event _DVPortSDKEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event _DVPortSDKEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event _DVPortSDKEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event _DVPortSDKEvents_OnRMouseUpEventHandler OnRMouseUp;
+        public virtual extern event _DVPortSDKEvents_OnRMouseDownEventHandler OnRMouseDown;
+        public virtual extern event _DVPortSDKEvents_OnRMouseDbClickEventHandler OnRMouseDbClick;
+        public virtual extern event _DVPortSDKEvents_OnMouseDbClickEventHandler OnMouseDbClick;
+        public virtual extern event _DVPortSDKEvents_FramePerSecEventHandler FramePerSec;
+        public virtual extern event _DVPortSDKEvents_OnNotifySnapshotDataEventHandler OnNotifySnapshotData;
+        public virtual extern event _DVPortSDKEvents_OnUserStreamSelChangedEventHandler OnUserStreamSelChanged;
+        public virtual extern event _DVPortSDKEvents_OnIVAEventEventHandler OnIVAEvent;
+        public virtual extern event _DVPortSDKEvents_OnGeneralEventEventHandler OnGeneralEvent;
+
+        // From _DVPortSDKEvents_Event
+
+        extern void _DVPortSDKEvents_Event.add_OnConnStatus(_DVPortSDKEvents_OnConnStatusEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnConnStatus(_DVPortSDKEvents_OnConnStatusEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnRecordStatus(_DVPortSDKEvents_OnRecordStatusEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnRecordStatus(_DVPortSDKEvents_OnRecordStatusEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnRequestFileName(_DVPortSDKEvents_OnRequestFileNameEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnRequestFileName(_DVPortSDKEvents_OnRequestFileNameEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnMDAlert(_DVPortSDKEvents_OnMDAlertEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnMDAlert(_DVPortSDKEvents_OnMDAlertEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnVideoFrameRate(_DVPortSDKEvents_OnVideoFrameRateEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnVideoFrameRate(_DVPortSDKEvents_OnVideoFrameRateEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnResolutionChanged(_DVPortSDKEvents_OnResolutionChangedEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnResolutionChanged(_DVPortSDKEvents_OnResolutionChangedEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnDIOStatus(_DVPortSDKEvents_OnDIOStatusEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnDIOStatus(_DVPortSDKEvents_OnDIOStatusEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnNewFrame(_DVPortSDKEvents_OnNewFrameEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnNewFrame(_DVPortSDKEvents_OnNewFrameEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnMouseClick(_DVPortSDKEvents_OnMouseClickEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnMouseClick(_DVPortSDKEvents_OnMouseClickEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnRMouseClick(_DVPortSDKEvents_OnRMouseClickEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnRMouseClick(_DVPortSDKEvents_OnRMouseClickEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnDrop(_DVPortSDKEvents_OnDropEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnDrop(_DVPortSDKEvents_OnDropEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnMouseUp(_DVPortSDKEvents_OnMouseUpEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnMouseUp(_DVPortSDKEvents_OnMouseUpEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnMouseMove(_DVPortSDKEvents_OnMouseMoveEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnMouseMove(_DVPortSDKEvents_OnMouseMoveEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnMouseDown(_DVPortSDKEvents_OnMouseDownEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnMouseDown(_DVPortSDKEvents_OnMouseDownEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnRMouseUp(_DVPortSDKEvents_OnRMouseUpEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnRMouseUp(_DVPortSDKEvents_OnRMouseUpEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnRMouseDown(_DVPortSDKEvents_OnRMouseDownEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnRMouseDown(_DVPortSDKEvents_OnRMouseDownEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnRMouseDbClick(_DVPortSDKEvents_OnRMouseDbClickEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnRMouseDbClick(_DVPortSDKEvents_OnRMouseDbClickEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnMouseDbClick(_DVPortSDKEvents_OnMouseDbClickEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnMouseDbClick(_DVPortSDKEvents_OnMouseDbClickEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_FramePerSec(_DVPortSDKEvents_FramePerSecEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_FramePerSec(_DVPortSDKEvents_FramePerSecEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnNotifySnapshotData(_DVPortSDKEvents_OnNotifySnapshotDataEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnNotifySnapshotData(_DVPortSDKEvents_OnNotifySnapshotDataEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnUserStreamSelChanged(_DVPortSDKEvents_OnUserStreamSelChangedEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnUserStreamSelChanged(_DVPortSDKEvents_OnUserStreamSelChangedEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnIVAEvent(_DVPortSDKEvents_OnIVAEventEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnIVAEvent(_DVPortSDKEvents_OnIVAEventEventHandler handler);
+
+        extern void _DVPortSDKEvents_Event.add_OnGeneralEvent(_DVPortSDKEvents_OnGeneralEventEventHandler handler);
+        extern void _DVPortSDKEvents_Event.remove_OnGeneralEvent(_DVPortSDKEvents_OnGeneralEventEventHandler handler);
     }
 }
