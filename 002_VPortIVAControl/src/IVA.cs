@@ -23,44 +23,6 @@ namespace VPort_IVAControl
         Lost     = 4
     }
 
-    public class IVAData
-    {
-        private LearningRateEnum m_eLearningRate;
-        public LearningRateEnum LearningRate
-        {
-            get { return m_eLearningRate; }
-            set { m_eLearningRate = value; }
-        }
-
-        private int m_TamperThreshold;
-        public int TamperThreshold
-        {
-            get { return m_TamperThreshold; }
-            set { m_TamperThreshold = value; }
-        }
-
-        private AlertData[] m_aAlerts;
-        public AlertData[] Alerts
-        {
-            get { return m_aAlerts; }
-            set { m_aAlerts = value; }
-        }
-
-        private Point[] m_aFocusZone;
-        public Point[] FocusZone
-        {
-            get { return m_aFocusZone; }
-            set { m_aFocusZone = value; }
-        }
-
-        private bool[] m_aStatus;
-        public bool[] Status
-        {
-            get { return m_aStatus; }
-            set { m_aStatus = value; }
-        }
-    }
-
     public class AlertData
     {
         private bool m_bEnable;

@@ -10,9 +10,6 @@ using Microsoft.Win32;
 
 namespace VPort_IVAControl
 {
-    [Guid("9F9D008D-EC9B-48db-AFD9-712D12B01C7A")]
-	[ComVisible(true)]
-	[ClassInterface(ClassInterfaceType.AutoDispatch)]
     public partial class VPort_IVAControl : System.Windows.Forms.UserControl, IObjectSafety, IConnection
     {
         private int MAX_ALERT_NUM
@@ -597,7 +594,7 @@ namespace VPort_IVAControl
 
             int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, 1, 0);
 
-            if (direction != DirectionEnum.BothDirections)
+            if (direction != DirectionEnum.TwoWay)
             {
                 int len = 15;
                 int width = point_end.X - point_begin.X;
