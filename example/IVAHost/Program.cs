@@ -14,6 +14,7 @@ namespace IVAHost
             VPort_IVAControl.VPort_IVAControl control = new VPort_IVAControl.VPort_IVAControl();
             control.Dock = DockStyle.Fill;
             control.ConnectionTabEnabled = true;
+            control.CameraTamperVisible = true;
             control.ServerIP = args.Length > 0 ? args[0] : "127.0.0.1";
             control.HttpPort = args.Length > 1 ? int.Parse(args[1]) : 80;
 
