@@ -361,7 +361,7 @@ namespace VPort_IVAControl
         #region Library file upload
         private void UploadProgressCallback(object sender, UploadProgressChangedEventArgs e)
         {
-            AddLog(string.Format("Upload library file: {0} of {1} bytes sent.\n", e.BytesSent, e.TotalBytesToSend));
+            AddLog(string.Format("Upload library file: {0} bytes sent.\n", e.BytesSent));
         }
 
         private void UploadCompletedCallback(object sender, UploadFileCompletedEventArgs e)

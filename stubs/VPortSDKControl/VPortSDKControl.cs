@@ -133,26 +133,12 @@ namespace VPortSDKControl
 
         public int DrawRectangle(int lLeft, int lTop, int lWidth, int lHeight, int lPenHandle, int lBrushHandle)
         {
-            Rectangle rect = Normalize(lLeft, lTop, lWidth, lHeight);
-            Pen pen = m_Pens[lPenHandle - 1];
-            Brush brush = lBrushHandle > 0 ? m_Brushes[lBrushHandle - 1] : null;
-            return AddGraphicObj(g =>
-            {
-                if (brush != null) g.FillRectangle(brush, rect);
-                g.DrawRectangle(pen, rect);
-            });
+            return DrawShape(lLeft, lTop, lWidth, lHeight, lPenHandle, lBrushHandle, false);
         }
 
         public int DrawEllipse(int lLeft, int lTop, int lWidth, int lHeight, int lPenHandle, int lBrushHandle)
         {
-            Rectangle rect = Normalize(lLeft, lTop, lWidth, lHeight);
-            Pen pen = m_Pens[lPenHandle - 1];
-            Brush brush = lBrushHandle > 0 ? m_Brushes[lBrushHandle - 1] : null;
-            return AddGraphicObj(g =>
-            {
-                if (brush != null) g.FillEllipse(brush, rect);
-                g.DrawEllipse(pen, rect);
-            });
+            return DrawShape(lLeft, lTop, lWidth, lHeight, lPenHandle, lBrushHandle, true);
         }
 
         public int DrawText(string szText, int lLeft, int lTop, int lWidth, int lHeight, short sFormat, int lFontHandle, int lBrushHandle)
@@ -277,10 +263,19 @@ namespace VPortSDKControl
             return m_GraphicObjs.Count;
         }
 
-        private static Rectangle Normalize(int left, int top, int width, int height)
+        private int DrawShape(int left, int top, int width, int height, int penHandle, int brushHandle, bool ellipse)
         {
-            return Rectangle.FromLTRB(Math.Min(left, left + width), Math.Min(top, top + height),
+            Rectangle rect = Rectangle.FromLTRB(Math.Min(left, left + width), Math.Min(top, top + height),
                 Math.Max(left, left + width), Math.Max(top, top + height));
+            Pen pen = m_Pens[penHandle - 1];
+            Brush brush = brushHandle > 0 ? m_Brushes[brushHandle - 1] : null;
+            return AddGraphicObj(g =>
+            {
+                if (brush != null && ellipse) g.FillEllipse(brush, rect);
+                if (brush != null && !ellipse) g.FillRectangle(brush, rect);
+                if (ellipse) g.DrawEllipse(pen, rect);
+                else g.DrawRectangle(pen, rect);
+            });
         }
 
         private SizeF VideoToWindowScale()
