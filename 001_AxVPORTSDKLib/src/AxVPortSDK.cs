@@ -27,13 +27,10 @@ namespace AxVPORTSDKLib
 
         private int cookie;
 
-        public AxVPortSDK()
-        {
-        }
-
         [Browsable(false)]
         public AxHost.State OcxState { get; set; }
 
+        // The control is created in EndInit, once the designer has set the wrapper up.
         public void BeginInit()
         {
         }
