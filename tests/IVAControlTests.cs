@@ -227,7 +227,7 @@ namespace VPortIVAControl.Tests
         }
 
         [Fact]
-        public void RegistrationWritesAndDeletesTheInstalledVersionAndScriptingIsSafe()
+        public void RegistrationWritesAndDeletesTheInstalledVersionAndScriptingIsNotClaimedSafe()
         {
             Type type = typeof(VPort_IVAControl.VPort_IVAControl);
             string key = @"CLSID\{" + type.GUID.ToString().ToUpper() + @"}\InstalledVersion";
@@ -241,8 +241,11 @@ namespace VPortIVAControl.Tests
             {
                 int supported, enabled;
                 host.Control.GetInterfaceSafetyOptions(0, out supported, out enabled);
-                Assert.Equal(3, supported);
-                Assert.Equal(3, enabled);
+                Assert.Equal(0, supported);
+                Assert.Equal(0, enabled);
+                // a page asking to script it as a safe control is refused
+                Assert.Throws<System.Runtime.InteropServices.COMException>(() => host.Control.SetInterfaceSafetyOptions(0, 1, 1));
+                host.Control.SetInterfaceSafetyOptions(0, 1, 0);
             }
         }
     }

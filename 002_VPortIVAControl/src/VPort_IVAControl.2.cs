@@ -76,13 +76,15 @@ namespace VPort_IVAControl
 
         public void GetInterfaceSafetyOptions(int riid, out int pdwSupportedOptions, out int pdwEnabledOptions)
         {
-            pdwSupportedOptions = 0x00000001 | 0x00000002;      // INTERFACESAFE_FOR_UNTRUSTED_CALLER | INTERFACESAFE_FOR_UNTRUSTED_DATA
-            pdwEnabledOptions = 0x00000001 | 0x00000002;        // INTERFACESAFE_FOR_UNTRUSTED_CALLER | INTERFACESAFE_FOR_UNTRUSTED_DATA
+            // not safe for untrusted callers or data: a page could set the credentials, connect anywhere and read the password
+            pdwSupportedOptions = 0;
+            pdwEnabledOptions = 0;
         }
 
         public void SetInterfaceSafetyOptions(int riid, int pdwSupportedOptions, int pdwEnabledOptions)
         {
-            // empty implementation
+            // no option is supported: refuse to enable any (E_FAIL)
+            if ((pdwSupportedOptions & pdwEnabledOptions) != 0) throw new COMException("Not safe for scripting or initialization.", unchecked((int)0x80004005));
         }
 
         private void MainControl_Load(object sender, EventArgs e)
