@@ -567,7 +567,7 @@ namespace VPort_IVAControl
 
             Size size_rect = new Size(point_end.X - point_begin.X, point_end.Y - point_begin.Y);
             axVPortSDK_DrawText(string.Format("Size=({0},{1})", size_rect.Width, size_rect.Height),
-                point_begin, color, size_referenced);
+                point_begin, color, m_sizeVideo);
 
             int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, 1, 0);
             return axVPortSDK.DrawRectangle(point_begin.X, point_begin.Y, size_rect.Width, size_rect.Height, penIndex, 0);
@@ -652,11 +652,11 @@ namespace VPort_IVAControl
                     if (GetIntersectionPoint(points_referenced[0], points_referenced[2],
                         points_referenced[1], points_referenced[3], ref intersection))
                     {
-                        axVPortSDK_DrawText("Valid Area", points_referenced[3], color, size_referenced);
+                        axVPortSDK_DrawText("Valid Area", points_referenced[3], color, m_sizeVideo);
                     }
                     else
                     {
-                        axVPortSDK_DrawText("Invalid Area", points_referenced[3], Color.Red, size_referenced);
+                        axVPortSDK_DrawText("Invalid Area", points_referenced[3], Color.Red, m_sizeVideo);
                     }
                 }
             }
