@@ -19,7 +19,7 @@ namespace VPort_IVAControl
                 RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\SELMERIA\\VPort_IVAUtility");
                 if (key != null)
                 {
-                    return (int)key.GetValue("MaxAlertNum", 4);
+                    using (key) return (int)key.GetValue("MaxAlertNum", 4);
                 }
                 else
                 {

@@ -222,6 +222,7 @@ namespace VPort_IVAControl
 
             // Set its default value to the product version.
             k.SetValue("", info.ProductVersion);
+            k.Close();
         }
 
         [ComUnregisterFunction]
