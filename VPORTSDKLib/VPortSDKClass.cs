@@ -1,121 +1,273 @@
-/*
- * The events half of the import of the native coclass VPortSDKClass (the methods stand in
- * VPortSDKClass.2.cs, which also carries the class attributes). As an import it holds no bodies:
- * each event and each add_/remove_ method of _DVPortSDKEvents_Event is a declaration that the
- * runtime binds to the control's connection point for _DVPortSDKEvents. The three object
- * overrides are hidden from COM.
- */
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+
 namespace VPORTSDKLib
 {
-    public partial class VPortSDKClass : _DVPortSDK, VPortSDK
+    [ComImport]
+    [ComSourceInterfaces("VPORTSDKLib._DVPortSDKEvents\0\0")]
+    [Guid("3A7BFB38-ED93-4AD5-BAFE-7BF49D043D39")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public partial class VPortSDKClass : _DVPortSDK, VPortSDK, _DVPortSDKEvents_Event
     {
-        // ComVisible(false) leaves these three overrides out of what COM sees of the class.
-        [ComVisible(false)]
-        public override extern string ToString();
+        [DispId(1)]
+        public virtual extern string ServerIP
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [ComVisible(false)]
-        public override extern bool Equals(object value);
+        [DispId(2)]
+        public virtual extern string username
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [ComVisible(false)]
-        public override extern int GetHashCode();
+        [DispId(3)]
+        public virtual extern string password
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        // From _DVPortSDKEvents
+        [DispId(4)]
+        public virtual extern int HttpPort
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        public virtual extern event _DVPortSDKEvents_OnConnStatusEventHandler OnConnStatus;
-        public virtual extern event _DVPortSDKEvents_OnRecordStatusEventHandler OnRecordStatus;
-        public virtual extern event _DVPortSDKEvents_OnRequestFileNameEventHandler OnRequestFileName;
-        public virtual extern event _DVPortSDKEvents_OnMDAlertEventHandler OnMDAlert;
-        public virtual extern event _DVPortSDKEvents_OnVideoFrameRateEventHandler OnVideoFrameRate;
-        public virtual extern event _DVPortSDKEvents_OnResolutionChangedEventHandler OnResolutionChanged;
-        public virtual extern event _DVPortSDKEvents_OnDIOStatusEventHandler OnDIOStatus;
-        public virtual extern event _DVPortSDKEvents_OnNewFrameEventHandler OnNewFrame;
-        public virtual extern event _DVPortSDKEvents_OnMouseClickEventHandler OnMouseClick;
-        public virtual extern event _DVPortSDKEvents_OnRMouseClickEventHandler OnRMouseClick;
-        public virtual extern event _DVPortSDKEvents_OnDropEventHandler OnDrop;
-        public virtual extern event _DVPortSDKEvents_OnMouseUpEventHandler OnMouseUp;
-        public virtual extern event _DVPortSDKEvents_OnMouseMoveEventHandler OnMouseMove;
-        public virtual extern event _DVPortSDKEvents_OnMouseDownEventHandler OnMouseDown;
-        public virtual extern event _DVPortSDKEvents_OnRMouseUpEventHandler OnRMouseUp;
-        public virtual extern event _DVPortSDKEvents_OnRMouseDownEventHandler OnRMouseDown;
-        public virtual extern event _DVPortSDKEvents_OnRMouseDbClickEventHandler OnRMouseDbClick;
-        public virtual extern event _DVPortSDKEvents_OnMouseDbClickEventHandler OnMouseDbClick;
-        public virtual extern event _DVPortSDKEvents_FramePerSecEventHandler FramePerSec;
-        public virtual extern event _DVPortSDKEvents_OnNotifySnapshotDataEventHandler OnNotifySnapshotData;
-        public virtual extern event _DVPortSDKEvents_OnUserStreamSelChangedEventHandler OnUserStreamSelChanged;
-        public virtual extern event _DVPortSDKEvents_OnIVAEventEventHandler OnIVAEvent;
-        public virtual extern event _DVPortSDKEvents_OnGeneralEventEventHandler OnGeneralEvent;
+        [DispId(5)]
+        public virtual extern short MediaType
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        // From _DVPortSDKEvents_Event
+        [DispId(6)]
+        public virtual extern short VideoProtocol
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        extern void _DVPortSDKEvents_Event.add_OnConnStatus(_DVPortSDKEvents_OnConnStatusEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnConnStatus(_DVPortSDKEvents_OnConnStatusEventHandler handler);
+        [DispId(7)]
+        public virtual extern int StreamingType
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        extern void _DVPortSDKEvents_Event.add_OnRecordStatus(_DVPortSDKEvents_OnRecordStatusEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnRecordStatus(_DVPortSDKEvents_OnRecordStatusEventHandler handler);
+        [DispId(8)]
+        public virtual extern int StreamIndex
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        extern void _DVPortSDKEvents_Event.add_OnRequestFileName(_DVPortSDKEvents_OnRequestFileNameEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnRequestFileName(_DVPortSDKEvents_OnRequestFileNameEventHandler handler);
+        [DispId(9)]
+        public virtual extern int CHIndex
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        extern void _DVPortSDKEvents_Event.add_OnMDAlert(_DVPortSDKEvents_OnMDAlertEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnMDAlert(_DVPortSDKEvents_OnMDAlertEventHandler handler);
+        [DispId(10)]
+        public virtual extern int ConnectStatus
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        extern void _DVPortSDKEvents_Event.add_OnVideoFrameRate(_DVPortSDKEvents_OnVideoFrameRateEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnVideoFrameRate(_DVPortSDKEvents_OnVideoFrameRateEventHandler handler);
+        [DispId(11)]
+        public virtual extern bool AutoReconnect
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        extern void _DVPortSDKEvents_Event.add_OnResolutionChanged(_DVPortSDKEvents_OnResolutionChangedEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnResolutionChanged(_DVPortSDKEvents_OnResolutionChangedEventHandler handler);
+        [DispId(12)]
+        public virtual extern bool ForceGDI
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        extern void _DVPortSDKEvents_Event.add_OnDIOStatus(_DVPortSDKEvents_OnDIOStatusEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnDIOStatus(_DVPortSDKEvents_OnDIOStatusEventHandler handler);
+        [DispId(13)]
+        public virtual extern bool DecodeAV
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        extern void _DVPortSDKEvents_Event.add_OnNewFrame(_DVPortSDKEvents_OnNewFrameEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnNewFrame(_DVPortSDKEvents_OnNewFrameEventHandler handler);
+        [DispId(14)]
+        public virtual extern bool IgnoreCaption
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        extern void _DVPortSDKEvents_Event.add_OnMouseClick(_DVPortSDKEvents_OnMouseClickEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnMouseClick(_DVPortSDKEvents_OnMouseClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(38)]
+        public virtual extern int Connect();
 
-        extern void _DVPortSDKEvents_Event.add_OnRMouseClick(_DVPortSDKEvents_OnRMouseClickEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnRMouseClick(_DVPortSDKEvents_OnRMouseClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(49)]
+        public virtual extern int Disconnect();
 
-        extern void _DVPortSDKEvents_Event.add_OnDrop(_DVPortSDKEvents_OnDropEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnDrop(_DVPortSDKEvents_OnDropEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(39)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetPresetName();
 
-        extern void _DVPortSDKEvents_Event.add_OnMouseUp(_DVPortSDKEvents_OnMouseUpEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnMouseUp(_DVPortSDKEvents_OnMouseUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(40)]
+        public virtual extern void SavePresetPosition([MarshalAs(UnmanagedType.BStr)] string lpszPresetName, short sPresetIndex);
 
-        extern void _DVPortSDKEvents_Event.add_OnMouseMove(_DVPortSDKEvents_OnMouseMoveEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnMouseMove(_DVPortSDKEvents_OnMouseMoveEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(41)]
+        public virtual extern int SendCameraCommand([MarshalAs(UnmanagedType.BStr)] string lpszstrCommand, short sCameraParam);
 
-        extern void _DVPortSDKEvents_Event.add_OnMouseDown(_DVPortSDKEvents_OnMouseDownEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnMouseDown(_DVPortSDKEvents_OnMouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(42)]
+        public virtual extern int StartRecording(short sRecordFormat);
 
-        extern void _DVPortSDKEvents_Event.add_OnRMouseUp(_DVPortSDKEvents_OnRMouseUpEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnRMouseUp(_DVPortSDKEvents_OnRMouseUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(43)]
+        public virtual extern int StopRecording(short sRecordFormat);
 
-        extern void _DVPortSDKEvents_Event.add_OnRMouseDown(_DVPortSDKEvents_OnRMouseDownEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnRMouseDown(_DVPortSDKEvents_OnRMouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(44)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string HttpCommand([MarshalAs(UnmanagedType.BStr)] string lpszSendType, [MarshalAs(UnmanagedType.BStr)] string lpszServerIP, [MarshalAs(UnmanagedType.BStr)] string lpszURLString, bool bReturnVal);
 
-        extern void _DVPortSDKEvents_Event.add_OnRMouseDbClick(_DVPortSDKEvents_OnRMouseDbClickEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnRMouseDbClick(_DVPortSDKEvents_OnRMouseDbClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(45)]
+        public virtual extern void PreviewFullScreen(bool bFull);
 
-        extern void _DVPortSDKEvents_Event.add_OnMouseDbClick(_DVPortSDKEvents_OnMouseDbClickEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnMouseDbClick(_DVPortSDKEvents_OnMouseDbClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(46)]
+        public virtual extern short SaveClientSetting();
 
-        extern void _DVPortSDKEvents_Event.add_FramePerSec(_DVPortSDKEvents_FramePerSecEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_FramePerSec(_DVPortSDKEvents_FramePerSecEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(47)]
+        public virtual extern void SetClientReg([MarshalAs(UnmanagedType.BStr)] string lpszModel, int lChannelID, [MarshalAs(UnmanagedType.BStr)] string lpszName, [MarshalAs(UnmanagedType.BStr)] string lpszValue);
 
-        extern void _DVPortSDKEvents_Event.add_OnNotifySnapshotData(_DVPortSDKEvents_OnNotifySnapshotDataEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnNotifySnapshotData(_DVPortSDKEvents_OnNotifySnapshotDataEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(48)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetClientReg([MarshalAs(UnmanagedType.BStr)] string lpszModel, int lChannelID, [MarshalAs(UnmanagedType.BStr)] string lpszName, [MarshalAs(UnmanagedType.BStr)] string lpszDefaultValue);
 
-        extern void _DVPortSDKEvents_Event.add_OnUserStreamSelChanged(_DVPortSDKEvents_OnUserStreamSelChangedEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnUserStreamSelChanged(_DVPortSDKEvents_OnUserStreamSelChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(50)]
+        public virtual extern bool AudioPost(bool bEnable);
 
-        extern void _DVPortSDKEvents_Event.add_OnIVAEvent(_DVPortSDKEvents_OnIVAEventEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnIVAEvent(_DVPortSDKEvents_OnIVAEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(51)]
+        public virtual extern void SetMulticastInfo([MarshalAs(UnmanagedType.BStr)] string lpszIP, [MarshalAs(UnmanagedType.BStr)] string lpszVideoPort, [MarshalAs(UnmanagedType.BStr)] string lpszAudioPort);
 
-        extern void _DVPortSDKEvents_Event.add_OnGeneralEvent(_DVPortSDKEvents_OnGeneralEventEventHandler handler);
-        extern void _DVPortSDKEvents_Event.remove_OnGeneralEvent(_DVPortSDKEvents_OnGeneralEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(52)]
+        public virtual extern void SaveSnapShot([MarshalAs(UnmanagedType.BStr)] string lpszSavePath, [MarshalAs(UnmanagedType.BStr)] string lpszSaveFileName, bool bAuto);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(53)]
+        public virtual extern void GetSnapshotData(int lPicFormat);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(56)]
+        public virtual extern int CreateOverlappedWindow(int lIndex, int lLeft, int lTop, int lWidth, int lHeight, bool bShow, bool bResizable, [MarshalAs(UnmanagedType.BStr)] string szCaption);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(57)]
+        public virtual extern int DeleteOverlappedWindow(int lIndex);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(58)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetOverlappedWindowInJSON(int lIndex);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(59)]
+        public virtual extern int SetVideoSize(int lWidth, int lHeight);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(60)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ConvertCoordinateInJSON(int lInputX, int lInputY, bool bVideoToWindow);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(61)]
+        public virtual extern int RemoveAllGraphicObjs();
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(62)]
+        public virtual extern int RemoveGraphicObj(int lHandle);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(63)]
+        public virtual extern int CreatePen(short sRed, short sGreen, short sBlue, short sLineWidth, short sPenStyle);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(64)]
+        public virtual extern int CreateBrush(short sRed, short sGreen, short sBlue);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(65)]
+        public virtual extern int CreateFont(short sRed, short sGreen, short sBlue, int lPointSize, [MarshalAs(UnmanagedType.BStr)] string szFaceName);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(66)]
+        public virtual extern int DrawLine(int lBeginX, int lBeginY, int lEndX, int lEndY, int lPenHandle);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(67)]
+        public virtual extern int DrawRectangle(int lLeft, int lTop, int lWidth, int lHeight, int lPenHandle, int lBrushHandle);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(68)]
+        public virtual extern int DrawEllipse(int lLeft, int lTop, int lWidth, int lHeight, int lPenHandle, int lBrushHandle);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(69)]
+        public virtual extern int DrawText([MarshalAs(UnmanagedType.BStr)] string szText, int lLeft, int lTop, int lWidth, int lHeight, short sFormat, int lFontHandle, int lBrushHandle);
+
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(70)]
+        public virtual extern void SetMulticastInfoEx([MarshalAs(UnmanagedType.BStr)] string lpszVideoAddr, int lVideoPort, [MarshalAs(UnmanagedType.BStr)] string lpszAudioAddr, int lAudioPort);
     }
 }
