@@ -47,9 +47,9 @@ namespace VPORTSDKLib {
 				return;
 			};
 		}
-		public void OnMDAlert(short first, short second){ 
+		public void OnMDAlert(short motionID, short percentage){ 
 			if (m_OnMDAlertDelegate != null) {
-				m_OnMDAlertDelegate(first, second);
+				m_OnMDAlertDelegate(motionID, percentage);
 				return;
 			};
 		}
@@ -65,15 +65,15 @@ namespace VPORTSDKLib {
 				return;
 			};
 		}
-		public void OnDIOStatus(int first, int second){ 
+		public void OnDIOStatus(int diStatus, int doStatus){ 
 			if (m_OnDIOStatusDelegate != null) {
-				m_OnDIOStatusDelegate(first, second);
+				m_OnDIOStatusDelegate(diStatus, doStatus);
 				return;
 			};
 		}
-		public void OnNewFrame(int first, int second, bool flag, ref object data){ 
+		public void OnNewFrame(int frameType, int frameSize, bool signal, ref object frameBuffer){ 
 			if (m_OnNewFrameDelegate != null) {
-				m_OnNewFrameDelegate(first, second, flag, ref data);
+				m_OnNewFrameDelegate(frameType, frameSize, signal, ref frameBuffer);
 				return;
 			};
 		}
@@ -89,9 +89,9 @@ namespace VPORTSDKLib {
 				return;
 			};
 		}
-		public void OnDrop(ref string data){ 
+		public void OnDrop(ref string macAddress){ 
 			if (m_OnDropDelegate != null) {
-				m_OnDropDelegate(ref data);
+				m_OnDropDelegate(ref macAddress);
 				return;
 			};
 		}
@@ -143,10 +143,10 @@ namespace VPORTSDKLib {
 				return;
 			};
 		}
-		public void OnNotifySnapshotData(int first, int second, int third, 
-				int fourth, ref object data){ 
+		public void OnNotifySnapshotData(int picFormat, int width, int height, 
+				int dataSize, ref object data){ 
 			if (m_OnNotifySnapshotDataDelegate != null) {
-				m_OnNotifySnapshotDataDelegate(first, second, third, fourth, ref data);
+				m_OnNotifySnapshotDataDelegate(picFormat, width, height, dataSize, ref data);
 				return;
 			};
 		}
@@ -156,15 +156,15 @@ namespace VPORTSDKLib {
 				return;
 			};
 		}
-		public void OnIVAEvent(int first, int second, ref string data){ 
+		public void OnIVAEvent(int index, int functionType, ref string json){ 
 			if (m_OnIVAEventDelegate != null) {
-				m_OnIVAEventDelegate(first, second, ref data);
+				m_OnIVAEventDelegate(index, functionType, ref json);
 				return;
 			};
 		}
-		public void OnGeneralEvent(int first, int second, int third){ 
+		public void OnGeneralEvent(int eventType, int index, int status){ 
 			if (m_OnGeneralEventDelegate != null) {
-				m_OnGeneralEventDelegate(first, second, third);
+				m_OnGeneralEventDelegate(eventType, index, status);
 				return;
 			};
 		}
