@@ -262,7 +262,7 @@ namespace VPort_IVAControl
         private void button_Connect_Click(object sender, EventArgs e)
         {
             axVPortSDK.AutoReconnect = false;
-            if (axVPortSDK.ConnectStatus == 0 || axVPortSDK.ConnectStatus == 1)
+            if (axVPortSDK.ConnectStatus == (int)ConnectionStatusEnum.Connecting || axVPortSDK.ConnectStatus == (int)ConnectionStatusEnum.Connected)
             {
                 this.Disconnect();
             }
@@ -274,7 +274,7 @@ namespace VPort_IVAControl
 
         private void axVPortSDK_OnConnStatus(object sender, AxVPORTSDKLib._DVPortSDKEvents_OnConnStatusEvent e)
         {
-            if (e.iConnectionStatus == 1)
+            if (e.iConnectionStatus == (int)ConnectionStatusEnum.Connected)
             {
                 button_Connect.Text = "Disconnect";
                 AddLog(string.Format("Connect to server {0} succeeded.\n", axVPortSDK.ServerIP));
@@ -304,18 +304,18 @@ namespace VPort_IVAControl
                     AddLog(string.Format("Server doesn't support IVA functionalities.\n"));
 	            }
             }
-            else if (e.iConnectionStatus == 2 || e.iConnectionStatus == 3)
+            else if (e.iConnectionStatus == (int)ConnectionStatusEnum.Disconnect || e.iConnectionStatus == (int)ConnectionStatusEnum.ConnectFail)
             {
                 InitializeVariables();
                 button_Connect.Text = "Connect";
                 tabPage_IVA_System.Enabled = false;
                 tabPage_IVA_Alert.Enabled = false;
 
-                if (e.iConnectionStatus == 2)
+                if (e.iConnectionStatus == (int)ConnectionStatusEnum.Disconnect)
                 {
                     AddLog(string.Format("Disconnect from server {0}\n", axVPortSDK.ServerIP));
                 }
-                else if (e.iConnectionStatus == 3)
+                else if (e.iConnectionStatus == (int)ConnectionStatusEnum.ConnectFail)
                 {
                     AddLog(string.Format("Connect to server {0} failed\n", axVPortSDK.ServerIP));
                 }
@@ -569,7 +569,7 @@ namespace VPort_IVAControl
             axVPortSDK_DrawText(string.Format("Size=({0},{1})", size_rect.Width, size_rect.Height),
                 point_begin, color, m_sizeVideo);
 
-            int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, 1, 0);
+            int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, LINE_WIDTH, (short)LINE_STYLE);
             return axVPortSDK.DrawRectangle(point_begin.X, point_begin.Y, size_rect.Width, size_rect.Height, penIndex, 0);
         }
 
@@ -580,7 +580,7 @@ namespace VPort_IVAControl
             Rectangle rect = new Rectangle(point_center.X, point_center.Y, 0, 0);
             rect.Inflate(radius, radius);
 
-            int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, 1, 0);
+            int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, LINE_WIDTH, (short)LINE_STYLE);
 
             return axVPortSDK.DrawEllipse(rect.Left, rect.Top, rect.Width, rect.Height, penIndex, 0);
         }
@@ -594,7 +594,7 @@ namespace VPort_IVAControl
 
             Point pointCenter = new Point((point_end.X + point_begin.X) / 2, (point_end.Y + point_begin.Y) / 2);
 
-            int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, 1, 0);
+            int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, LINE_WIDTH, (short)LINE_STYLE);
 
             if (direction != DirectionEnum.TwoWay)
             {
@@ -625,7 +625,7 @@ namespace VPort_IVAControl
 
         void axVPortSDK_DrawArea(Point[] points, Color color, Size size_referenced)
         {
-            int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, 1, 0);
+            int penIndex = axVPortSDK.CreatePen(color.R, color.G, color.B, LINE_WIDTH, (short)LINE_STYLE);
 
             Point[] points_referenced = new Point[points.Length];
             for (int i = 0; i < points.Length; i++)
