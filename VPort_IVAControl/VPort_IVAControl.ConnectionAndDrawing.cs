@@ -196,7 +196,7 @@ namespace VPort_IVAControl
             }
             set
             {
-                numericUpDown_ChannelID.Value = (decimal)value;
+                numericUpDown_ChannelID.Value = value;
             }
         }
 
@@ -208,7 +208,7 @@ namespace VPort_IVAControl
             }
             set
             {
-                numericUpDown_StreamID.Value = (decimal)value;
+                numericUpDown_StreamID.Value = value;
             }
         }
 
@@ -601,17 +601,17 @@ namespace VPort_IVAControl
                 int len = 15;
                 int width = point_end.X - point_begin.X;
                 int height = point_end.Y - point_begin.Y;
-                double k = width == 0 ? height : (double)height / (double)width;
+                double k = width == 0 ? height : (double)height / width;
                 double dx = len / Math.Sqrt(1 + k * k);
-                double index = direction == DirectionEnum.RightToLeft ? 1.0 : -1.0;
-                double word = width >= 0 ? -index : index;
-                Point direction_anchor = new Point(pointCenter.X - (int)(word * k * dx), pointCenter.Y + (int)(word * dx));
+                double sign = direction == DirectionEnum.RightToLeft ? 1.0 : -1.0;
+                double side = width >= 0 ? -sign : sign;
+                Point direction_anchor = new Point(pointCenter.X - (int)(side * k * dx), pointCenter.Y + (int)(side * dx));
 
-                double d_temp = Math.Sqrt(Math.Pow(width, 2) + Math.Pow(height, 2));
-                int txTemp = (int)(len * width / d_temp);
-                int tyTemp = (int)(len * height / d_temp);
-                Point direction_x_positive = new Point(pointCenter.X + txTemp, pointCenter.Y + tyTemp);
-                Point direction_x_negative = new Point(pointCenter.X - txTemp, pointCenter.Y - tyTemp);
+                double length = Math.Sqrt(Math.Pow(width, 2) + Math.Pow(height, 2));
+                int offsetX = (int)(len * width / length);
+                int offsetY = (int)(len * height / length);
+                Point direction_x_positive = new Point(pointCenter.X + offsetX, pointCenter.Y + offsetY);
+                Point direction_x_negative = new Point(pointCenter.X - offsetX, pointCenter.Y - offsetY);
 
                 axVPortSDK.DrawLine(direction_anchor.X, direction_anchor.Y,
                     direction_x_positive.X, direction_x_positive.Y, penIndex);

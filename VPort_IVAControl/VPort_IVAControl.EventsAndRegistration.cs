@@ -234,9 +234,7 @@ namespace VPort_IVAControl
 
         static string GetSubKeyName(Type type)
         {
-            string s = @"CLSID\{" + type.GUID.ToString().ToUpper() + @"}\InstalledVersion";
-
-            return s;
+            return @"CLSID\{" + type.GUID.ToString().ToUpper() + @"}\InstalledVersion";
         }
     }
 
